@@ -38,17 +38,17 @@ namespace topsis3
                     loc_oXL.Visible = false;
                     loc_oSheet.Cells[1, 1] = "تعداد گزینه ها";
                     // Only index 0 writes the experts count into column 3. Other problem types put
-                    // the experts label in column 2, above moyar_num.
+                    // the experts label in column 2, above y.
                     if (cb_Noe_Masale.SelectedIndex == 0)
                         loc_oSheet.Cells[1, 2] = "تعداد معیارها";
                     else
                         loc_oSheet.Cells[1, 2] = "تعداد خبرگان";
-                    loc_oSheet.Cells[2, 1] = gozine_num;
-                    loc_oSheet.Cells[2, 2] = moyar_num;
+                    loc_oSheet.Cells[2, 1] = x;
+                    loc_oSheet.Cells[2, 2] = y;
                     if (cb_Noe_Masale.SelectedIndex == 0)
                     {
                         loc_oSheet.Cells[1, 3] = "تعداد خبرگان";
-                        loc_oSheet.Cells[2, 3] = khobregan_num;
+                        loc_oSheet.Cells[2, 3] = z;
                         loc_oSheet.Cells[2, 3].Interior.Color = ColorTranslator.ToOle(Color.Yellow);
                     }
                     loc_oSheet.Cells[4, 1] = "نام";
@@ -64,7 +64,7 @@ namespace topsis3
                     loc_oSheet.Cells[7, 1].Interior.Color = ColorTranslator.ToOle(Color.Silver);
                     loc_oSheet.Cells[8, 1].Interior.Color = ColorTranslator.ToOle(Color.Silver);
 
-                    for (int loc_i = 0; loc_i < gozine_num; loc_i++)
+                    for (int loc_i = 0; loc_i < x; loc_i++)
                     {
                         // When run_tester is false, rows 4 and 5 keep only their labels.
                         if (run_tester)
@@ -76,10 +76,10 @@ namespace topsis3
                         }
                         // The bar restarts at each loop and ends at 100. With a count of zero the
                         // loop never runs, so the division is never reached.
-                        progressBar1.Value = ((loc_i + 1) * 100) / gozine_num;
+                        progressBar1.Value = ((loc_i + 1) * 100) / x;
                     }
 
-                    for (int loc_i = 0; loc_i < moyar_num; loc_i++)
+                    for (int loc_i = 0; loc_i < y; loc_i++)
                     {
                         // Any sign other than "+" is exported as "-".
                         if (array_Alamat_Meysar[loc_i] == "+")
@@ -91,7 +91,7 @@ namespace topsis3
                         // current culture's number format, not as numeric cells.
                         loc_oSheet.Cells[7, loc_i + 2] = Math.Round(array_vazn[loc_i], ragham_ashar).ToString();
                         loc_oSheet.Cells[7, loc_i + 2].Interior.Color = ColorTranslator.ToOle(Color.Beige);
-                        progressBar1.Value = ((loc_i + 1) * 100) / moyar_num;
+                        progressBar1.Value = ((loc_i + 1) * 100) / y;
                     }
                     int loc_start_row = 10;
                     for (int loc_k = 0; loc_k < 3; loc_k++)
@@ -99,15 +99,15 @@ namespace topsis3
                         if (loc_k == 0) loc_oSheet.Cells[loc_start_row - 1, 1] = "ماتریس میانگین";
                         if (loc_k == 1) loc_oSheet.Cells[loc_start_row - 1, 1] = "ماتریس نرمال";
                         if (loc_k == 2) loc_oSheet.Cells[loc_start_row - 1, 1] = "ماتریس وزین";
-                        for (int loc_i = 0; loc_i < moyar_num; loc_i++)
+                        for (int loc_i = 0; loc_i < y; loc_i++)
                         {
                             // Criterion names come from row 2 of dataGridView1, columns 1 to
-                            // moyar_num, and alternative names from column 0 starting at row 3.
+                            // y, and alternative names from column 0 starting at row 3.
                             // The grid must keep that layout or Value may be null and ToString
                             // throws.
                             loc_oSheet.Cells[loc_start_row - 1, loc_i + 2] = dataGridView1[loc_i + 1, 2].Value.ToString();
                             loc_oSheet.Cells[loc_start_row - 1, loc_i + 2].Interior.Color = ColorTranslator.ToOle(Color.Aqua);
-                            for (int loc_j = 0; loc_j < gozine_num; loc_j++)
+                            for (int loc_j = 0; loc_j < x; loc_j++)
                             {
                                 // Alternative names are written once per block, on the first
                                 // criterion pass only.
@@ -123,21 +123,21 @@ namespace topsis3
                                 if (loc_k == 2)
                                     loc_oSheet.Cells[loc_j + loc_start_row, loc_i + 2] = Math.Round(arr_zarb[loc_j, loc_i], ragham_ashar).ToString();
                             }
-                            progressBar1.Value = ((loc_i + 1) * 100) / moyar_num;
+                            progressBar1.Value = ((loc_i + 1) * 100) / y;
 
                         }
-                        // Each matrix block uses a header row, gozine_num data rows and one blank
-                        // row. With gozine_num = 3 the first block has its header on row 9 and
+                        // Each matrix block uses a header row, x data rows and one blank
+                        // row. With x = 3 the first block has its header on row 9 and
                         // data on rows 10–12. Row 13 stays blank, and the next header lands on row
                         // 14 (start row 15).
-                        loc_start_row = loc_start_row + gozine_num + 2;
+                        loc_start_row = loc_start_row + x + 2;
                     }
                     loc_oSheet.Cells[loc_start_row - 1, 1] = "راه حل بهینه";
                     loc_oSheet.Cells[loc_start_row, 1] = "مثبت";
                     loc_oSheet.Cells[loc_start_row, 1].Interior.Color = ColorTranslator.ToOle(Color.Aqua);
                     loc_oSheet.Cells[loc_start_row + 1, 1] = "منفی";
                     loc_oSheet.Cells[loc_start_row + 1, 1].Interior.Color = ColorTranslator.ToOle(Color.Aqua);
-                    for (int loc_j = 0; loc_j < moyar_num; loc_j++)
+                    for (int loc_j = 0; loc_j < y; loc_j++)
                     {
                         loc_oSheet.Cells[loc_start_row - 1, loc_j + 2] = dataGridView1[loc_j + 1, 2].Value.ToString();
                         loc_oSheet.Cells[loc_start_row - 1, loc_j + 2].Interior.Color = ColorTranslator.ToOle(Color.Aqua);
@@ -153,7 +153,7 @@ namespace topsis3
                     loc_oSheet.Cells[loc_start_row - 1, 2].Interior.Color = ColorTranslator.ToOle(Color.Aqua);
                     loc_oSheet.Cells[loc_start_row - 1, 3] = "منفی";
                     loc_oSheet.Cells[loc_start_row - 1, 3].Interior.Color = ColorTranslator.ToOle(Color.Aqua);
-                    for (int loc_i = 0; loc_i < gozine_num; loc_i++)
+                    for (int loc_i = 0; loc_i < x; loc_i++)
                     {
                         loc_oSheet.Cells[loc_i + loc_start_row, 1] = dataGridView1[0, loc_i + 3].Value.ToString();
                         loc_oSheet.Cells[loc_i + loc_start_row, 1].Interior.Color = ColorTranslator.ToOle(Color.Aqua);
