@@ -221,6 +221,19 @@ namespace topsis3
                         rowIndex++;
                     }
                 }
+                else if (e.KeyCode == Keys.Delete && dataGridView1.SelectedRows.Count > 0)
+                {
+                    // Mono's grid removes a row on Delete without raising UserDeletingRow, so the
+                    // grid's own deletion is off and the row is removed here through both handlers.
+                    DataGridViewRow row = dataGridView1.SelectedRows[0];
+                    DataGridViewRowCancelEventArgs deleting = new DataGridViewRowCancelEventArgs(row);
+                    dataGridView1_UserDeletingRow(dataGridView1, deleting);
+                    if (!deleting.Cancel)
+                    {
+                        dataGridView1.Rows.Remove(row);
+                        dataGridView1_UserDeletedRow(dataGridView1, new DataGridViewRowEventArgs(row));
+                    }
+                }
 
             }
             catch (Exception ss)
@@ -348,12 +361,12 @@ namespace topsis3
         /// </summary>
         private void setcopy(object sender, EventArgs e)
         {
-            SendKeys.Send("^{c}");
+            SendKeys.Send("^c");
         }
 
         private void setpaste(object sender, EventArgs e)
         {
-            SendKeys.Send("^{v}");
+            SendKeys.Send("^v");
         }
 
         private void dataGridView2_MouseClick(object sender, MouseEventArgs e)

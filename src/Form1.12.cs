@@ -271,12 +271,12 @@ namespace topsis3
         {
             // The keystroke goes to whichever control has focus, so copy and paste act on the grid
             // cell being edited.
-            SendKeys.Send("^{c}");
+            SendKeys.Send("^c");
         }
 
         private void toolStripButton6_Click(object sender, EventArgs e)
         {
-            SendKeys.Send("^{v}");
+            SendKeys.Send("^v");
         }
 
         private void dataGridView1_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)

@@ -137,6 +137,9 @@ progressBar1.Visible = true;
                 // The column is typed decimal for the scores. Rows 1 and 2 are switched back to
                 // string so they can hold "+"/"-" and the names.
                 dataGridView1.Columns[i-1].ValueType = typeof(decimal);
+                // Mono keeps the value type a cell had when it was made, so the weight and score
+                // cells are also typed one by one, as new_soton does.
+                for (int j1 = 0; j1 < dataGridView1.RowCount; j1++) { if (j1 == 0 || j1 > 2) dataGridView1[i - 1, j1].ValueType = typeof(decimal); }
                 dataGridView1[i-1, 2].ValueType = typeof(string);
                 dataGridView1[i-1, 1].ValueType = typeof(string);
                 // In entropy mode the weight cells are locked, and the calculation does not read
