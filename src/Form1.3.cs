@@ -481,8 +481,9 @@ progressBar1.Visible = true;
             }
            
             // Sorting descending makes row order equal rank, so the rank headers and the Class1
-            // arrays below must be filled after the sort.
-            dataGridView2.Sort(dataGridView2.Columns[1], System.ComponentModel.ListSortDirection.Descending);
+            // arrays below must be filled after the sort. The rows are compared as doubles, since
+            // Mono's numeric column sort takes any two values less than 1 apart as equal.
+            dataGridView2.Sort(System.Collections.Generic.Comparer<DataGridViewRow>.Create((a, b) => ((double)b.Cells[1].Value).CompareTo((double)a.Cells[1].Value)));
 
             for (int i = 0; i < x; i++)
             { dataGridView2.Rows[i].HeaderCell.Value = (i + 1).ToString();

@@ -52,8 +52,14 @@ namespace topsis3.Tests
                 Assert.True(form.Visible);
                 Assert.Equal("آیا مطمئن هستید", Ui.Messages[0]);
 
-                form.Close();
-                Assert.False(form.Visible);
+                Ui.Replies.Enqueue(DialogResult.No);
+                Ui.Get<Button>(form, "btn_exit").PerformClick();
+                Assert.True(form.Visible);
+                Assert.Equal(2, Ui.Messages.Count);
+
+                Ui.Get<Button>(form, "btn_exit").PerformClick();
+                Assert.True(form.IsDisposed);
+                Ui.TakeQuitMessage();
             });
         }
     }

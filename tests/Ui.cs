@@ -118,6 +118,16 @@ namespace topsis3.Tests
             return owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
         }
 
+        /// <summary>
+        /// Mono's Application.Exit, with no main form, posts a quit message to the UI thread; a
+        /// throwaway dialog takes it, so that the next test's dialogs open as they should.
+        /// </summary>
+        public static void TakeQuitMessage()
+        {
+            using (var sink = new Form())
+                sink.ShowDialog();
+        }
+
         /// <summary>Lets queued work run, for example what SendKeys or BeginInvoke posted.</summary>
         public static void Wait(int milliseconds = 300)
         {
