@@ -24,11 +24,11 @@ namespace topsis3
                     {
                         // The .xlsx file is tried first, so .xls is only deleted when no .xlsx of
                         // the same name exists.
-                        if (File.Exists(@"c:\topsisexcelfile\" + listBox1.SelectedItem + ".xlsx"))
-                            File.Delete(@"c:\topsisexcelfile\" + listBox1.SelectedItem + ".xlsx");
+                        if (File.Exists(Path.Combine(@"c:\topsisexcelfile", listBox1.SelectedItem + ".xlsx")))
+                            File.Delete(Path.Combine(@"c:\topsisexcelfile", listBox1.SelectedItem + ".xlsx"));
                         else
-                            if (File.Exists(@"c:\topsisexcelfile\" + listBox1.SelectedItem + ".xls"))
-                            File.Delete(@"c:\topsisexcelfile\" + listBox1.SelectedItem + ".xls");
+                            if (File.Exists(Path.Combine(@"c:\topsisexcelfile", listBox1.SelectedItem + ".xls")))
+                            File.Delete(Path.Combine(@"c:\topsisexcelfile", listBox1.SelectedItem + ".xls"));
 
                         // The list is rebuilt from the folder, so it shows only the files that
                         // remain.

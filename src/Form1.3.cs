@@ -735,8 +735,8 @@ progressBar1.Visible = true;
         {
 
             try{
-            // The folder is fixed and is created if it is missing. A pattern with a three-letter
-            // extension like "*.xls" also matches ".xlsx" files.
+            // The folder is fixed and is created if it is missing. "*.xls*" matches ".xls",
+            // ".xlsx" and ".xlsm" files alike (a bare "*.xls" matches ".xlsx" on Windows only).
             string filename = @"c:\topsisexcelfile";
                 if (!Directory.Exists(filename))
                 {
@@ -744,7 +744,7 @@ progressBar1.Visible = true;
                 }
 
             DirectoryInfo dirinfo = new DirectoryInfo(filename);
-                FileInfo[] files = dirinfo.GetFiles("*.xls");
+                FileInfo[] files = dirinfo.GetFiles("*.xls*");
 
                 foreach (FileInfo f in files)
                 {

@@ -173,13 +173,13 @@ namespace topsis3
                             // Alerts are turned back on for the second save, so Excel may prompt,
                             // for example before replacing a file of the same name.
                             excelObj.DisplayAlerts = true;
-                            string uvarPath = @"C:\topsisexcelfile";
+                            string uvarPath = @"c:\topsisexcelfile";
                             if (!Directory.Exists(uvarPath))//ایجاد پوشه در درایوی سیستم عامل در صورت عدم وجود
                             {
                                 Directory.CreateDirectory(uvarPath);
                             }
 
-                            excelBook.SaveAs(uvarPath + @"\" + fileName, Excel.XlFileFormat.xlOpenXMLWorkbook,
+                            excelBook.SaveAs(Path.Combine(uvarPath, fileName), Excel.XlFileFormat.xlOpenXMLWorkbook,
                             Type.Missing, Type.Missing, false, false, Excel.XlSaveAsAccessMode.xlNoChange,
                             Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 

@@ -24,7 +24,7 @@ namespace topsis3
                 Excel.Application xapp;
                 Excel.Workbook xwb;                
                 xapp = new Excel.Application();
-                xwb = xapp.Workbooks.Open(@"c:\topsisexcelfile\" + namefile);
+                xwb = xapp.Workbooks.Open(System.IO.Path.Combine(@"c:\topsisexcelfile", namefile));
                 Excel.Range xrng = ((Excel.Worksheet)xapp.ActiveSheet).Cells[1, 1] as Excel.Range;
 
                 // An empty count cell only warns, and loading continues with the text box

@@ -107,11 +107,10 @@ namespace Microsoft.Office.Interop.Excel
             string path = Filename.ToString();
             if (Path.GetExtension(path) == "")
                 path += ".xlsx";
-            using (var stream = new MemoryStream())
-            {
-                book.SaveAs(stream);
-                File.WriteAllBytes(path, stream.ToArray());
-            }
+            // ClosedXML reads the stream of the last save again on the next one, so it stays open.
+            var stream = new MemoryStream();
+            book.SaveAs(stream);
+            File.WriteAllBytes(path, stream.ToArray());
         }
 
         public void Close(object SaveChanges = null, object Filename = null, object RouteWorkbook = null)

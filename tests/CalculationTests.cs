@@ -58,9 +58,7 @@ namespace topsis3.Tests
             Ui.Run(() =>
             {
                 Form1 form = Ui.Start();
-                DataGridView grid = Ui.Build(form, 3, 2);
-                Ui.Fill(grid, new double[,] { { 1, 4 }, { 2, 1 }, { 3, 1 } });
-                Ui.Get<Button>(form, "btn_mohasebat").PerformClick();
+                DataGridView grid = Ui.Calculate(form);
 
                 Assert.Equal(new object[] { "0.274", "0.726" }, new[] { grid[1, 0].Value, grid[2, 0].Value });
                 Assert.Equal(new[] { 0.274, 0.726 }, Class1.natijeh_vazn);
@@ -75,9 +73,7 @@ namespace topsis3.Tests
             {
                 Form1 form = Ui.Start();
                 Ui.Get<ToolStripComboBox>(form, "cb_ashari2").SelectedIndex = 1;
-                DataGridView grid = Ui.Build(form, 3, 2);
-                Ui.Fill(grid, new double[,] { { 1, 4 }, { 2, 1 }, { 3, 1 } });
-                Ui.Get<Button>(form, "btn_mohasebat").PerformClick();
+                DataGridView grid = Ui.Calculate(form);
 
                 Assert.Equal(new object[] { "0.27", "0.73" }, new[] { grid[1, 0].Value, grid[2, 0].Value });
                 Assert.Equal(new[] { 0.78, 0.22, 0.12 }, Class1.natijeh_number);

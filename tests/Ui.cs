@@ -95,6 +95,18 @@ namespace topsis3.Tests
             return Get<DataGridView>(form, "dataGridView1");
         }
 
+        /// <summary>
+        /// Builds three alternatives by two criteria, (1 4, 2 1, 3 1), and calculates with entropy
+        /// weights: by hand the weights are 0.274 and 0.726 and the closeness 0.778, 0.1237, 0.222.
+        /// </summary>
+        public static DataGridView Calculate(Form1 form)
+        {
+            DataGridView grid = Build(form, 3, 2);
+            Fill(grid, new double[,] { { 1, 4 }, { 2, 1 }, { 3, 1 } });
+            Get<Button>(form, "btn_mohasebat").PerformClick();
+            return grid;
+        }
+
         /// <summary>Fills the score cells (grid rows 3 on, columns 1 on) as the grid parses typed numbers.</summary>
         public static void Fill(DataGridView grid, double[,] scores)
         {
