@@ -161,7 +161,7 @@ namespace topsis3
                         loc_oSheet.Cells[loc_i + loc_start_row, 3] = Math.Round(arr_fasele_manfi[loc_i], ragham_ashar).ToString();
                     }
                     SaveFileDialog saveFileDialog1 = new SaveFileDialog();
-                    saveFileDialog1.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Personal);
+                    saveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
                     saveFileDialog1.Filter = "Excel Files|*.xlsx;*.xls;*.xlsm |All files (*.*) | *.*";
                     saveFileDialog1.FileName = tb_onvan_masale.Text + " مراحل ";
                     saveFileDialog1.FilterIndex = 1;

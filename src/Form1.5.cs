@@ -149,7 +149,7 @@ namespace topsis3
                         e = e + x + 2;
                     }
                     SaveFileDialog saveFileDialog = new SaveFileDialog();
-                    saveFileDialog.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Personal);
+                    saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
                     saveFileDialog.Filter = "Excel Files|*.xlsx;*.xls;*.xlsm |All files (*.*) | *.*";
                     saveFileDialog.FileName = tb_onvan_masale.Text;
                     saveFileDialog.FilterIndex = 1;

@@ -34,7 +34,7 @@ namespace topsis3
                 else
                     tb_goz.Text = xrng.Cells[2, 1].Value2.ToString();
                 if (xrng.Cells[2, 2].Value2 == null)
-                     MessageBox.Show("لطفا تعداد معیار را در خانه 2-1 تعیین نمایید", "خطا");
+                     MessageBox.Show("لطفا تعداد معیار را در خانه 2-2 تعیین نمایید", "خطا");
                 else
                     tb_meyar.Text = xrng.Cells[2, 2].Value2.ToString();
                 if (xrng.Cells[2, 3].Value2 == null)

@@ -213,7 +213,7 @@ namespace topsis3
             this.btn_delete_culmn_selected.BackColor = System.Drawing.Color.Silver;
             this.btn_delete_culmn_selected.Enabled = false;
             this.btn_delete_culmn_selected.Font = new System.Drawing.Font("B Nazanin", 12F);
-            this.btn_delete_culmn_selected.Location = new System.Drawing.Point(366, 355);
+            this.btn_delete_culmn_selected.Location = new System.Drawing.Point(694, 355);
             this.btn_delete_culmn_selected.Name = "btn_delete_culmn_selected";
             this.btn_delete_culmn_selected.Size = new System.Drawing.Size(87, 28);
             this.btn_delete_culmn_selected.TabIndex = 7;

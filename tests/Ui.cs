@@ -12,8 +12,8 @@ using System.Windows.Forms;
 namespace topsis3.Tests
 {
     /// <summary>
-    /// Runs each test on one UI thread, in a folder of its own, and answers the dialogs that Mono
-    /// shows as managed forms: message boxes (their texts land in Messages), file dialogs
+    /// Runs each test on one UI thread, in a folder made for the run, while a watcher thread answers
+    /// the dialogs that Mono shows as managed forms: message boxes (their texts land in Messages), file dialogs
     /// (FileName, or cancel when it is null), the print dialog, a context menu (the item named
     /// MenuChoice, or none) and any other modal form (OnForm, or closed).
     /// </summary>
