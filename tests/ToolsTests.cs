@@ -42,7 +42,7 @@ namespace topsis3.Tests
                 print.PerformClick();
                 Assert.Equal(new[] { "لطفا ابتدا برنامه را فعال نمایید" }, Ui.Messages);
 
-                string folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+                string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
                 var before = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0];
                 Properties.Settings.Default.tb = "to110";
                 print.PerformClick();
