@@ -180,9 +180,12 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>Reading gives the cell; writing sets its value.</summary>
         public dynamic this[object RowIndex, object ColumnIndex]
         {
-            get => new Range(sheet, row + Convert.ToInt32(RowIndex) - 1, column + Convert.ToInt32(ColumnIndex) - 1);
-            set => new Range(sheet, row + Convert.ToInt32(RowIndex) - 1, column + Convert.ToInt32(ColumnIndex) - 1).Value2 = value;
+            get => At(RowIndex, ColumnIndex);
+            set => At(RowIndex, ColumnIndex).Value2 = value;
         }
+
+        private Range At(object rowIndex, object columnIndex) =>
+            new Range(sheet, row + Convert.ToInt32(rowIndex) - 1, column + Convert.ToInt32(columnIndex) - 1);
 
         /// <summary>
         /// As in Excel, text that reads as a number is stored as a number, and a number is read back
