@@ -115,8 +115,7 @@ namespace topsis3.Tests
             Ui.Run(() =>
             {
                 Form1 form = Ui.Start();
-                Properties.Settings.Default.smtp_host = "127.0.0.1";
-                Properties.Settings.Default.smtp_port = ((IPEndPoint)listener.LocalEndpoint).Port;
+                Properties.Settings.Default["smtp_port"] = ((IPEndPoint)listener.LocalEndpoint).Port;
                 Ui.OnForm = mail =>
                 {
                     ((Button)mail.Controls["btn_send"]).PerformClick();
@@ -146,8 +145,7 @@ namespace topsis3.Tests
             Ui.Run(() =>
             {
                 Form1 form = Ui.Start();
-                Properties.Settings.Default.smtp_host = "127.0.0.1";
-                Properties.Settings.Default.smtp_port = port;
+                Properties.Settings.Default["smtp_port"] = port;
                 bool open = false;
                 Ui.OnForm = mail =>
                 {

@@ -33,6 +33,8 @@ namespace topsis3.Tests
         {
             Directory.CreateDirectory(Folder);
             Directory.SetCurrentDirectory(Folder);
+            // Each run starts with a new user's settings: Mono keeps user.config under XDG_DATA_HOME.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Folder);
             var thread = new Thread(() => { foreach (Action action in work.GetConsumingEnumerable()) action(); });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;

@@ -82,27 +82,21 @@ namespace topsis3.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("localhost")]
         public string smtp_host {
             get {
                 return ((string)(this["smtp_host"]));
             }
-            set {
-                this["smtp_host"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("25")]
         public int smtp_port {
             get {
                 return ((int)(this["smtp_port"]));
-            }
-            set {
-                this["smtp_port"] = value;
             }
         }
     }
