@@ -80,7 +80,8 @@ namespace topsis3
             if (create_matris == true)
             {
                 DialogResult dr = MessageBox.Show("داده های ماتریس قبلی از بین خواهد رفت، آیا مطمئن هستید؟", "هشدار", MessageBoxButtons.YesNo);
-                if (dr == DialogResult.Yes) { reset_matris(); }
+                // reset_matris puts back the default counts and type, so what was typed is kept across it.
+                if (dr == DialogResult.Yes) { string goz = tb_goz.Text, meyar = tb_meyar.Text, khebreh = tb_khebreh.Text; int noe = cb_Noe_Masale.SelectedIndex; reset_matris(); tb_goz.Text = goz; tb_meyar.Text = meyar; tb_khebreh.Text = khebreh; cb_Noe_Masale.SelectedIndex = noe; }
                 if (dr == DialogResult.No) { return; }
             }
             

@@ -59,6 +59,32 @@ namespace topsis3.Tests
         }
 
         [Fact]
+        public void Rebuild_over_a_matrix_keeps_the_typed_counts_and_type_within_the_trial_limit()
+        {
+            Ui.Run(() =>
+            {
+                Form1 form = Ui.Start();
+                Ui.Build(form, 3, 3);
+                var tabs = Ui.Get<TabControl>(form, "tabControl1");
+                tabs.SelectedIndex = 0;
+                var type = Ui.Get<ComboBox>(form, "cb_Noe_Masale");
+                type.SelectedIndex = 1;
+                DataGridView grid = Ui.Build(form, 4, 2);
+                Assert.Equal("داده های ماتریس قبلی از بین خواهد رفت، آیا مطمئن هستید؟", Ui.Messages[0]);
+                Assert.Equal(7, grid.RowCount);
+                Assert.Equal(3, grid.ColumnCount);
+                Assert.Equal("خبره2", grid[2, 2].Value);
+                Assert.Equal(1, type.SelectedIndex);
+                Assert.Equal(new[] { "4", "2" }, new[] { Ui.Get<TextBox>(form, "tb_goz").Text, Ui.Get<TextBox>(form, "tb_meyar").Text });
+
+                tabs.SelectedIndex = 0;
+                Ui.Build(form, 5, 2);
+                Assert.Contains("حداکثر تعداد گزینه و معیار قابل استفاده 4", Ui.Messages[2]);
+                Assert.Equal(0, grid.RowCount);
+            });
+        }
+
+        [Fact]
         public void Count_boxes_take_digits_only()
         {
             Ui.Run(() =>
