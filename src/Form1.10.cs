@@ -369,6 +369,14 @@ namespace topsis3
             SendKeys.Send("^v");
         }
 
+        // Mono's DataGridView has no Ctrl+C of its own (on Windows the grid copies its selected
+        // cells), so the results grid copies here, for the key and for the menu's Copy.
+        private void dataGridView2_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && e.KeyCode == Keys.C)
+                System.Windows.Forms.Clipboard.SetDataObject(dataGridView2.GetClipboardContent());
+        }
+
         private void dataGridView2_MouseClick(object sender, MouseEventArgs e)
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Right)

@@ -721,6 +721,7 @@ namespace topsis3
             this.dataGridView2.Size = new System.Drawing.Size(450, 400);
             this.dataGridView2.TabIndex = 1;
             this.dataGridView2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.dataGridView2_MouseClick);
+            this.dataGridView2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridView2_KeyDown);
             // 
             // btn_excel
             // 

@@ -48,6 +48,27 @@ namespace topsis3.Tests
             });
         }
 
+        [Fact]
+        public void Results_grid_menu_copies_the_selected_alternative_and_closeness()
+        {
+            Ui.Run(() =>
+            {
+                Form1 form = Ui.Start();
+                Ui.Calculate(form);
+                var results = Ui.Get<DataGridView>(form, "dataGridView2");
+                Clipboard.SetText("before");
+                Ui.Focus(form);
+                results.Focus();
+                results.ClearSelection();
+                results.CurrentCell = results[0, 0];
+                results[1, 0].Selected = true;
+                Ui.MenuChoice = "Copy";
+                Ui.Call(results, "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
+                Ui.Wait();
+                Assert.Equal("گزینه1\t0.778", Clipboard.GetText().TrimEnd('\r', '\n'));
+            });
+        }
+
         /// <summary>
         /// Entropy weights by hand for the columns (1 2 3) and (4 1 1): divergences 0.0785 and
         /// 0.2081 give the weights 0.274 and 0.726, and the closeness 0.778, 0.1237 and 0.222.
