@@ -296,9 +296,9 @@ namespace topsis3
             }
 
             // The three fixed rows at the top of the grid can never be deleted by the user.
-            if (dataGridView1.CurrentCell.RowIndex == 0 ||
-                dataGridView1.CurrentCell.RowIndex == 1 ||
-                dataGridView1.CurrentCell.RowIndex == 2)
+            if (e.Row.Index == 0 ||
+                e.Row.Index == 1 ||
+                e.Row.Index == 2)
             {
                 MessageBox.Show("سطر انتخابی حذف نمی شود");
                 e.Cancel = true;

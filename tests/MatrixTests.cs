@@ -248,8 +248,8 @@ namespace topsis3.Tests
                 Assert.Equal("1", grid.Rows[3].HeaderCell.Value);
                 Assert.Equal("3", Ui.Get<TextBox>(form, "tb_goz").Text);
 
+                grid.CurrentCell = grid[0, 3];
                 grid.ClearSelection();
-                grid.CurrentCell = grid[0, 1];
                 grid.Rows[1].Selected = true;
                 Ui.Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
                 Assert.Equal(6, grid.RowCount);
