@@ -19,7 +19,7 @@ namespace topsis3
         {
             try
             {
-                if (listBox1.Items.Count != 0)
+                if (listBox1.SelectedItem != null)
                     if (MessageBox.Show(listBox1.SelectedItem.ToString() + " از لیست حذف شود", "هشدار", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         // The .xlsx file is tried first, so .xls is only deleted when no .xlsx of
@@ -117,13 +117,13 @@ namespace topsis3
                 tb_khebreh.Text = z.ToString();
                 // z was already decremented, so z + 1 is the name of the removed expert.
                 cb_khebreh.Items.Remove("خبره" + (z + 1));
-            }
 
-            ts_dd_list.Enabled = false;
-            btn_save_excel_complite.Enabled = false;
-            btn_chart.Enabled = false;
-            btn_word.Enabled = false;
-            btn_print.Enabled = false;
+                ts_dd_list.Enabled = false;
+                btn_save_excel_complite.Enabled = false;
+                btn_chart.Enabled = false;
+                btn_word.Enabled = false;
+                btn_print.Enabled = false;
+            }
         }
       
         private void button1_Click_2(object sender, EventArgs e)

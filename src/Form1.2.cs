@@ -18,6 +18,8 @@ namespace topsis3
             // always enters this block.
             if (Properties.Settings.Default.tb == "to110" || Properties.Settings.Default.t_int_save <= 4)
             {
+                Microsoft.Office.Interop.Excel.Application loc_oXL = null;
+                Microsoft.Office.Interop.Excel.Workbook loc_oWB = null;
                 try
                 {
                     progressBar1.Value = 100 / 2;
@@ -26,8 +28,6 @@ namespace topsis3
                     // the catch path restore it.
                     btn_save_excel_complite.Enabled = false;
                     btn_save_excel_complite.Text = "...در حال اجرا...";
-                    Microsoft.Office.Interop.Excel.Application loc_oXL;
-                    Microsoft.Office.Interop.Excel.Workbook loc_oWB;
                     Microsoft.Office.Interop.Excel.Worksheet loc_oSheet;
 
                     loc_oXL = new Microsoft.Office.Interop.Excel.Application();
@@ -193,6 +193,8 @@ namespace topsis3
                     btn_save_excel_complite.Enabled = true;
                     btn_save_excel_complite.Text = "ذخیره تمام مراحل";
                     progressBar1.Visible = false;
+                    if (loc_oWB != null) loc_oWB.Close(0, Type.Missing, Type.Missing);
+                    if (loc_oXL != null) loc_oXL.Quit();
                 }
             }
         }

@@ -26,6 +26,8 @@ namespace topsis3
 
             if ((Properties.Settings.Default.tb == "to110") || (Properties.Settings.Default.t_int_save <= 4))
             {
+                Excel.Application excelObj = null;
+                Excel.Workbook excelBook = null;
                 try
                 {
                     progressBar1.Visible = true;
@@ -37,8 +39,8 @@ namespace topsis3
                     Properties.Settings.Default.t_int_save += 1;
                     Properties.Settings.Default.Save();
                     //create obj
-                    Excel.Application excelObj = new Excel.Application();
-                    Excel.Workbook excelBook = excelObj.Workbooks.Add(Excel.XlSheetType.xlWorksheet);
+                    excelObj = new Excel.Application();
+                    excelBook = excelObj.Workbooks.Add(Excel.XlSheetType.xlWorksheet);
                     Excel.Worksheet excelSheet = (Excel.Worksheet)excelObj.ActiveSheet;
                     // Alerts stay off so Excel shows no prompts while building the sheet and
                     // during the user's SaveAs.
@@ -204,6 +206,8 @@ namespace topsis3
                     MessageBox.Show("پیغام خطا: " + error.Message);
                     MessageBox.Show("نرم افزار آفیس برای اجرای درست حتما باید به صورت کامل فعال باشد و خطای سریال یا اتمام مدت استفاده ندهد");
                     progressBar1.Visible = false;
+                    if (excelBook != null) excelBook.Close(0, Type.Missing, Type.Missing);
+                    if (excelObj != null) excelObj.Quit();
                 }
 
             }

@@ -34,23 +34,27 @@ namespace topsis3
 
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
+                Excel.Application xlApp = null;
+                Excel.Workbook xlWB = null;
                 try
                 {
                     reset_matris();
 
                     string fname;
                     fname = openFileDialog.SafeFileName;
-                    // ".xlsx" must be stripped before ".xls", or "book.xlsx" would become "bookx".
+                    // ".xlsx" and ".xlsm" must be stripped before ".xls", or "book.xlsx" would become "bookx".
                     fname = fname.Replace(".xlsx", "");
+                    fname = fname.Replace(".xlsm", "");
                     fname = fname.Replace(".xls", "");
                     tb_onvan_masale.Text = fname;
 
 
-                    if ((openFileDialog.OpenFile()) != null)
+                    System.IO.Stream stream = openFileDialog.OpenFile();
+                    if (stream != null)
                     {
+                        stream.Close();
                         progressBar1.Visible = true;
-                        Excel.Application xlApp = new Excel.Application();
-                        Excel.Workbook xlWB;
+                        xlApp = new Excel.Application();
                         Excel.Worksheet xlSht;
                         xlWB = xlApp.Workbooks.Open(openFileDialog.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 
@@ -115,7 +119,7 @@ namespace topsis3
                         // row 8 the direction, and row 9 the name.
                         for (int i = 1; i <= y; i++)
                         {
-                            dynamic c = ((Excel.Range)xlSht.Cells[8, i + 1]).Value2;
+                            string c = ((Excel.Range)xlSht.Cells[8, i + 1]).Value2 as string;
                             // A "-" or "بله" marks the criterion with "-". Any other value,
                             // including an empty cell, gives "+".
                             if ((c == "-") || (c == "بله"))
@@ -217,6 +221,8 @@ namespace topsis3
                     MessageBox.Show("بررسی نمایید: فایل اکسل انتخابی باید بسته باشد");
                     MessageBox.Show("بررسی نمایید: قالب یا چینش اکسل باید رعایت شود. می توانید با ذخیره در اکسل از داخل نرم افزار قالب را مشاهده کنید");
                     progressBar1.Visible = false;
+                    if (xlWB != null) xlWB.Close(0);
+                    if (xlApp != null) xlApp.Quit();
                 }
 
 

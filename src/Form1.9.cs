@@ -13,6 +13,8 @@ namespace topsis3
                 MessageBox.Show("لطفا ابتدا برنامه را فعال نمایید", "اعلان");
                 return;
             }
+            Excel.Application xapp = null;
+            Excel.Workbook xwb = null;
             try
             {
                 // Ask for confirmation only when the grid already holds rows, since the load
@@ -21,8 +23,6 @@ namespace topsis3
                     return;
                 reset_matris();
                 tb_onvan_masale.Text = namefile;
-                Excel.Application xapp;
-                Excel.Workbook xwb;                
                 xapp = new Excel.Application();
                 xwb = xapp.Workbooks.Open(System.IO.Path.Combine(@"c:\topsisexcelfile", namefile));
                 Excel.Range xrng = ((Excel.Worksheet)xapp.ActiveSheet).Cells[1, 1] as Excel.Range;
@@ -55,7 +55,7 @@ namespace topsis3
                     progressBar1.Value = (i) * 100 / y;
                     // Only "-" or the other accepted marker makes a cost criterion. Any other
                     // value, including an empty cell, means benefit.
-                    if (xrng.Cells[8, i + 1].Value2 == "-" || xrng.Cells[8, i + 1].Value2 == "بله")
+                    if (xrng.Cells[8, i + 1].Value2 as string == "-" || xrng.Cells[8, i + 1].Value2 as string == "بله")
                     {
                         array_Alamat_Meysar[i - 1] = "-";
                         
@@ -120,6 +120,8 @@ namespace topsis3
                 MessageBox.Show("بررسی نمایید: فایل اکسل انتخابی باید بسته باشد");
                 MessageBox.Show("بررسی نمایید: قالب یا چینش اکسل باید رعایت شود. می توانید با ذخیره در اکسل از داخل نرم افزار قالب را مشاهده کنید");
                 progressBar1.Visible = false;
+                if (xwb != null) xwb.Close(SaveChanges: false);
+                if (xapp != null) xapp.Quit();
             }
         }
 

@@ -106,7 +106,7 @@ namespace topsis3.Tests
                 IXLWorksheet sheet = book.AddWorksheet("Sheet1");
                 sheet.Cell(2, 1).Value = 3; sheet.Cell(2, 2).Value = 2; sheet.Cell(2, 3).Value = 2;
                 sheet.Cell(7, 2).Value = 0.6; sheet.Cell(7, 3).Value = 0.4;
-                sheet.Cell(8, 2).Value = "+"; sheet.Cell(8, 3).Value = "-";
+                sheet.Cell(8, 2).Value = 1; sheet.Cell(8, 3).Value = "-";
                 sheet.Cell(9, 2).Value = "قیمت"; sheet.Cell(9, 3).Value = "کیفیت";
                 double[,] scores = { { 2, 5 }, { 4, 3 }, { 6, 1 }, { 4, 5 }, { 4, 5 }, { 2, 3 } };
                 for (int i = 0; i < 3; i++)
@@ -139,7 +139,7 @@ namespace topsis3.Tests
                 Ui.Call(form, "ProcessCmdKey", new Message(), Keys.Control | Keys.O);
                 DataGridView grid = Ui.Get<DataGridView>(form, "dataGridView1");
                 Assert.Equal("laid-out", Ui.Get<TextBox>(form, "tb_onvan_masale").Text);
-                Assert.Equal(new object[] { 0.6, "-", "کیفیت", "گزینه C", 1.0 }, new[] { grid[1, 0].Value, grid[2, 1].Value, grid[2, 2].Value, grid[0, 5].Value, grid[2, 5].Value });
+                Assert.Equal(new object[] { 0.6, "+", "-", "کیفیت", "گزینه C", 1.0 }, new[] { grid[1, 0].Value, grid[1, 1].Value, grid[2, 1].Value, grid[2, 2].Value, grid[0, 5].Value, grid[2, 5].Value });
                 Assert.Equal(2, Ui.Get<ComboBox>(form, "cb_khebreh").Items.Count);
 
                 Ui.Get<Button>(form, "btn_mohasebat").PerformClick();
@@ -164,12 +164,17 @@ namespace topsis3.Tests
                 Ui.Call(list, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
                 Assert.Equal("لطفا ابتدا برنامه را فعال نمایید", Ui.Messages.Last());
 
+                using (var book = new XLWorkbook(Path.Combine(Projects, "گذشته.xlsx")))
+                {
+                    book.Worksheet(1).Cell(8, 2).Value = 1;
+                    book.Save();
+                }
                 Properties.Settings.Default.tb = "to110";
                 Ui.Get<Button>(form, "btn_open_listbox").PerformClick();
                 DataGridView grid = Ui.Get<DataGridView>(form, "dataGridView1");
                 Assert.Equal("داده های ماتریس از بین خواهد رفت. ادامه می دهید؟", Ui.Messages.Last());
                 Assert.Equal(new object[] { 1.0, 1.0, 3.0 }, new[] { grid[1, 3].Value, grid[2, 4].Value, grid[1, 5].Value });
-                Assert.Equal(0.274, grid[1, 0].Value);
+                Assert.Equal(new object[] { 0.274, "+" }, new[] { grid[1, 0].Value, grid[1, 1].Value });
 
                 list.SelectedItem = "گذشته";
                 Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 3;
