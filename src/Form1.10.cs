@@ -224,14 +224,19 @@ namespace topsis3
                 else if (e.KeyCode == Keys.Delete && dataGridView1.SelectedRows.Count > 0)
                 {
                     // Mono's grid removes a row on Delete without raising UserDeletingRow, so the
-                    // grid's own deletion is off and the row is removed here through both handlers.
-                    DataGridViewRow row = dataGridView1.SelectedRows[0];
-                    DataGridViewRowCancelEventArgs deleting = new DataGridViewRowCancelEventArgs(row);
-                    dataGridView1_UserDeletingRow(dataGridView1, deleting);
-                    if (!deleting.Cancel)
+                    // grid's own deletion is off and each selected row is removed here through both
+                    // handlers.
+                    DataGridViewRow[] selected = new DataGridViewRow[dataGridView1.SelectedRows.Count];
+                    dataGridView1.SelectedRows.CopyTo(selected, 0);
+                    foreach (DataGridViewRow row in selected)
                     {
-                        dataGridView1.Rows.Remove(row);
-                        dataGridView1_UserDeletedRow(dataGridView1, new DataGridViewRowEventArgs(row));
+                        DataGridViewRowCancelEventArgs deleting = new DataGridViewRowCancelEventArgs(row);
+                        dataGridView1_UserDeletingRow(dataGridView1, deleting);
+                        if (!deleting.Cancel)
+                        {
+                            dataGridView1.Rows.Remove(row);
+                            dataGridView1_UserDeletedRow(dataGridView1, new DataGridViewRowEventArgs(row));
+                        }
                     }
                 }
 

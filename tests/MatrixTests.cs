@@ -239,20 +239,16 @@ namespace topsis3.Tests
             {
                 Form1 form = Ui.Start();
                 DataGridView grid = Ui.Build(form, 4, 2);
-                grid.ClearSelection();
-                grid.CurrentCell = grid[0, 3];
-                grid.Rows[3].Selected = true;
-                Ui.Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
-                Assert.Equal(6, grid.RowCount);
-                Assert.Equal("گزینه2", grid[0, 3].Value);
-                Assert.Equal("1", grid.Rows[3].HeaderCell.Value);
-                Assert.Equal("3", Ui.Get<TextBox>(form, "tb_goz").Text);
-
                 grid.CurrentCell = grid[0, 3];
                 grid.ClearSelection();
                 grid.Rows[1].Selected = true;
+                grid.Rows[3].Selected = true;
                 Ui.Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
                 Assert.Equal(6, grid.RowCount);
+                Assert.Equal("معیار1", grid[1, 2].Value);
+                Assert.Equal("گزینه2", grid[0, 3].Value);
+                Assert.Equal("1", grid.Rows[3].HeaderCell.Value);
+                Assert.Equal("3", Ui.Get<TextBox>(form, "tb_goz").Text);
                 Assert.Equal(new[] { "سطر انتخابی حذف نمی شود" }, Ui.Messages);
             });
         }
